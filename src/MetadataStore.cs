@@ -12,6 +12,8 @@ using System.Diagnostics;
 using System.Reflection;
 using System.Windows;
 
+[assembly: ProvideMetadata(typeof(Infragistics.Controls.Menus.XamRadialMenuDesign.MetadataStore))]
+
 namespace Infragistics.Controls.Menus.XamRadialMenuDesign
 {
 	/// <summary>
@@ -37,10 +39,10 @@ namespace Infragistics.Controls.Menus.XamRadialMenuDesign
 				new FeatureAttribute(typeof(XamRadialMenuAdornerProvider)),
 				new FeatureAttribute(typeof(XamRadialMenuDesignModeValueProvider)),
 			});
-			// This adds no entries, so the calls to it below contribute nothing to the panels
-			// while it stays empty.
+			// Adds the OneNote colour categories action to the panels of the types that hold items.
 			Action<ActionListBuilder> addItemActions = b =>
 			{
+				b.AddAction(SR.GetString("OneNote_AddColorCategories"), AddColorCategoryOneNote);
 			};
 			// Shared by the three item types that support checking, so their check-related
 			// properties appear under one group.
@@ -63,8 +65,8 @@ namespace Infragistics.Controls.Menus.XamRadialMenuDesign
 				b.Title = SR.GetString("SmartTag_Title_XamRadialMenu");
 				b.StartGroup(SR.GetString("SmartTag_Group_Common"))
 					.AddProperty("MinWedgeCount", "RotationInDegrees", "RotationAsPercentageOfWedge", "IsOpen", "Visibility");
-				// Called between the Common and Animations groups, so any actions it adds would
-				// appear between them.
+				// Called between the Common and Animations groups, so its action ends the Common
+				// group.
 				addItemActions(b);
 				b.StartGroup(SR.GetString("SmartTag_Group_Animations"), false)
 					.AddProperty("MenuItemOpenCloseAnimationDuration", "MenuOpenCloseAnimationDuration");
@@ -176,7 +178,7 @@ namespace Infragistics.Controls.Menus.XamRadialMenuDesign
 			// default colour.
 			ModelItem category = CreateColorCategory(e, SR.GetString("OneNote_Category_Fill"), "Aqua", isChecked, new[]{
 				"#FFEB9C Yellow #AC4D25 #D16227 #EB7C23 #F6901E #FFC000 #FFD55F",
-				"#F6A2A4 #FFC6CD #E8158D Fuchsia #630331 Maroon #C00000 Red",
+				"#F6A2A4 #FFC7CE #E8158D Fuchsia #630331 Maroon #C00000 Red",
 				"#C6EFCE Lime #1D421E #1D5A2D #1D5A2D Green #00B050 #92D050",
 				"#C5F7FF #7030A0 Purple #002060 Blue #0070C0 #00B0F0 Aqua",
 				"White Black #323232 #646464 #969696 #B9B9B9 #D7D7D7 #F0F0F0"
@@ -198,8 +200,8 @@ namespace Infragistics.Controls.Menus.XamRadialMenuDesign
 		{
 			ModelItem category = CreateColorCategory(e, SR.GetString("OneNote_Category_Font"), "Black", isChecked, new[]{
 				"#F6901E #FFC000 #FFD55F #FFEB9C Yellow #AC4D25 #D16227 #EB7C23",
-				"#C00000 Red #F6A2A4 #FFC7CE #E8158D Purple #630331 Maroon",
-				"Green #00B050 #92D050 #C6EECE Lime #1D421E #1D5A2D #1D5A2D",
+				"#C00000 Red #F6A2A4 #FFC7CE #E8158D Fuchsia #630331 Maroon",
+				"Green #00B050 #92D050 #C6EFCE Lime #1D421E #1D5A2D #1D5A2D",
 				"#002060 Blue #0070C0 #00B0F0 Aqua #C5F7FF #7030A0 Purple",
 				"Black #323232 #646464 #969696 #B9B9B9 #D7D7D7 #F0F0F0 White"
 			});
