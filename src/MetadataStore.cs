@@ -163,9 +163,9 @@ namespace Infragistics.Controls.Menus.XamRadialMenuDesign
 			using (ModelEditingScope editScope = e.ModelItem.BeginEdit(SR.GetString("OneNote_UndoDescription")))
 			{
 				// Categories are appended to Items in call order: Fill, then Font, then Highlight.
-				// Only Fill is added unchecked.
+				// Only Highlight is added checked, as SelectOne allows one checked sibling.
 				AddColorCategoryFill(e, false);
-				AddColorCategoryFont(e, true);
+				AddColorCategoryFont(e, false);
 				AddColorCategoryHighlight(e, true);
 
 				editScope.Complete();

@@ -59,7 +59,7 @@ namespace XamRadialMenuDesign.Tests
 			var categories = menu.Properties["Items"].Collection;
 			Assert.Equal(new[] { "Fill", "Font", "Highlight" }, Values(categories, "Header"));
 			Assert.Equal(new[] { "Aqua", "Black", "Yellow" }, Values(categories, "Color"));
-			Assert.Equal(new object[] { false, true, true }, Values(categories, "IsChecked"));
+			Assert.Equal(new object[] { false, false, true }, Values(categories, "IsChecked"));
 			Assert.All(Values(categories, "CheckBehavior"), value => Assert.Equal(RadialMenuCheckBehavior.SelectOne, value));
 			Assert.All(Values(categories, "ChildItemPlacement"), value => Assert.Equal(RadialMenuChildItemPlacement.Arc, value));
 
