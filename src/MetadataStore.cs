@@ -262,9 +262,9 @@ namespace Infragistics.Controls.Menus.XamRadialMenuDesign
 		/// underlying values of ToolboxBrowsableBehavior's members. Enum.ToObject does not reject a
 		/// value with no matching member.
 		/// </summary>
-		static byte _toolBoxBrowsableBehaviur_AddedByDefault = 0;
+		static byte _toolBoxBrowsableBehavior_AddedByDefault = 0;
 		static byte _toolBoxBrowsableBehavior_CanBeAdded = 1;
-		static byte _toolBoxBrowsableBehaviur_Disabled = 2;
+		static byte _toolBoxBrowsableBehavior_Disabled = 2;
 		/// <summary>
 		/// Picks the toolbox attribute for one type. With the behavior enum available under
 		/// devenv.exe: hidden and manually addable gives CanBeAdded (1), hidden only gives Disabled
@@ -286,10 +286,10 @@ namespace Infragistics.Controls.Menus.XamRadialMenuDesign
 				}
 				else if (hideFromToolbox)
 				{
-					toolboxBrowsableBehavior = Enum.ToObject(ToolboxBrowsableBehaviorType, _toolBoxBrowsableBehaviur_Disabled);
+					toolboxBrowsableBehavior = Enum.ToObject(ToolboxBrowsableBehaviorType, _toolBoxBrowsableBehavior_Disabled);
 				}
 				else {
-					toolboxBrowsableBehavior = Enum.ToObject(ToolboxBrowsableBehaviorType, _toolBoxBrowsableBehaviur_AddedByDefault);
+					toolboxBrowsableBehavior = Enum.ToObject(ToolboxBrowsableBehaviorType, _toolBoxBrowsableBehavior_AddedByDefault);
 				}
 
 				// Every branch above assigns a value, so this check only guards the reflective
