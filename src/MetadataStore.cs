@@ -225,12 +225,12 @@ namespace Infragistics.Controls.Menus.XamRadialMenuDesign
 			result.Properties["ChildItemPlacement"].SetValue(RadialMenuChildItemPlacement.Arc);
 			result.Properties["IsChecked"].SetValue(isChecked);
 
-			foreach (var rowArray in childColorArray)
+			foreach (var rowText in childColorArray)
 			{
 				// RemoveEmptyEntries lets tokens be separated by any run of spaces. An empty row
 				// string yields no tokens, which leaves the row Color null and the row with no
 				// children.
-				var rowColors = rowArray.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+				var rowColors = rowText.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
 				var row = ModelFactory.CreateItem(e.Context, typeof(RadialMenuColorWell));
 				// The colour tokens are set as strings. They are converted to colours later, when
 				// the designer applies the model value.
